@@ -1,0 +1,6 @@
+namespace MessageQuque.Common.Base.Model
+{
+    public abstract class ModelBase
+    {
+    }
+}
